@@ -14,5 +14,10 @@ namespace AdWordsApi.Data
 		public GadAutoMngmntContext(DbContextOptions<GadAutoMngmntContext> options) : base(options)
 		{
 		}
+
+		public DbSet<Cc> Cc { get; set; }
+		public DbSet<CcParameters> CcParameters { get; set; }
+		public DbSet<CcHistoricalStates> CcHistoricalStates { get; set; }
+		public DbSet<CcSummaryStates> CcSummaryStates { get; set; }
 	}
 }

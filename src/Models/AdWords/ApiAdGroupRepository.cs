@@ -30,7 +30,7 @@ namespace AdWordsApi.Models.AdWords
 			// Create the text ad group.
 			var adGroup = new AdGroup()
 			{
-				name = "Earth to Mars Cruises #test",
+				name = item.Name,
 				status = AdGroupStatus.PAUSED,
 				campaignId = item.CampaignId,
 				biddingStrategyConfiguration = new BiddingStrategyConfiguration()

@@ -1,5 +1,5 @@
 using Google.Api.Ads.AdWords.Lib;
-using Google.Api.Ads.AdWords.v201809;
+using Google.Api.Ads.AdWords.v201609;
 using System.Collections.Concurrent;
 
 namespace AdWordsApi.Models.AdWords

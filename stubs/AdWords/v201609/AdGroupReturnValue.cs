@@ -1,0 +1,11 @@
+// Stand-in for the AdWords API client library and service, which no registry serves here.
+namespace Google.Api.Ads.AdWords.v201609
+{
+	/// <summary>
+	/// The ad groups that a mutate call changed, in the order of its operations.
+	/// </summary>
+	public class AdGroupReturnValue
+	{
+		public AdGroup[] value { get; set; }
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for the AdWords API client library and service, which no registry serves here.
+namespace Google.Api.Ads.AdWords.v201609
+{
+	/// <summary>
+	/// A bid per click.
+	/// </summary>
+	public class CpcBid : Bids
+	{
+		public Money bid { get; set; }
+	}
+}
