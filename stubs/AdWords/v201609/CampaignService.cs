@@ -30,7 +30,8 @@ namespace Google.Api.Ads.AdWords.v201609
 		/// </summary>
 		public CampaignPage get(Selector selector)
 		{
-			var matches = _user.Campaigns.Where(campaign => (selector.predicates ?? new Predicate[0]).All(predicate => ValueOf(campaign, predicate.Field) == predicate.Value)).ToList();
+			var predicates = selector.predicates ?? new Predicate[0];
+			var matches = _user.Campaigns.Where(campaign => predicates.All(predicate => ValueOf(campaign, predicate.Field) == predicate.Value)).ToList();
 			return new CampaignPage() { entries = matches.Skip(selector.paging.startIndex).Take(selector.paging.numberResults).ToArray(), totalNumEntries = matches.Count };
 		}
 
