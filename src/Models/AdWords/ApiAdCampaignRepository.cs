@@ -1,7 +1,6 @@
 using System;
 using Google.Api.Ads.AdWords.Lib;
 using Google.Api.Ads.AdWords.v201609;
-using Google.Api.Ads.Common.Lib;
 using System.Collections.Concurrent;
 
 namespace AdWordsApi.Models.AdWords
@@ -20,9 +19,8 @@ namespace AdWordsApi.Models.AdWords
 
 		public ConcurrentDictionary<string, ApiAdCampaign> Add(ApiAdCampaign item)
 		{
-			// item.User must be an AdsUser carrying the account credentials, or the cast throws.
-			var budgetService = (BudgetService)((AdsUser)item.User).GetService(AdWordsService.v201609.BudgetService);
-			var campaignService = (CampaignService)((AdsUser)item.User).GetService(AdWordsService.v201609.CampaignService);
+			var budgetService = (BudgetService)item.User.GetService(AdWordsService.v201609.BudgetService);
+			var campaignService = (CampaignService)item.User.GetService(AdWordsService.v201609.CampaignService);
 
 			// Create the budget.
 			var budget = new Budget()
@@ -154,7 +152,7 @@ namespace AdWordsApi.Models.AdWords
 		/// </summary>
 		public object Set(long id, ApiAdCampaign item)
 		{
-			var service = (CampaignService)((AdsUser)item.User).GetService(AdWordsService.v201609.CampaignService);
+			var service = (CampaignService)item.User.GetService(AdWordsService.v201609.CampaignService);
 
 			// Create campaign with updated status.
 			var campaign = new Campaign()
@@ -193,7 +191,7 @@ namespace AdWordsApi.Models.AdWords
 		/// </summary>
 		public ConcurrentDictionary<string, ApiAdCampaign> GetById(ApiAdCampaign item)
 		{
-			var service = (CampaignService)((AdsUser)item.User).GetService(AdWordsService.v201609.CampaignService);
+			var service = (CampaignService)item.User.GetService(AdWordsService.v201609.CampaignService);
 
 			var selector = new Selector()
 			{
@@ -240,7 +238,7 @@ namespace AdWordsApi.Models.AdWords
 		/// </summary>
 		public object Get(AdWordsUser user)
 		{
-			var service = (CampaignService)((AdsUser)user).GetService(AdWordsService.v201609.CampaignService);
+			var service = (CampaignService)user.GetService(AdWordsService.v201609.CampaignService);
 
 			// Create the selector.
 			var selector = new Selector()

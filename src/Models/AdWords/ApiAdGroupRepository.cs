@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using Google.Api.Ads.AdWords.Lib;
 using Google.Api.Ads.AdWords.v201609;
-using Google.Api.Ads.Common.Lib;
 
 namespace AdWordsApi.Models.AdWords
 {
@@ -22,7 +21,7 @@ namespace AdWordsApi.Models.AdWords
 		{
 
 			// Get the AdGroupService.
-			var service = (AdGroupService)((AdsUser)item.User).GetService(AdWordsService.v201609.AdGroupService);
+			var service = (AdGroupService)item.User.GetService(AdWordsService.v201609.AdGroupService);
 
 			// Create operations.
 			var operations = new List<AdGroupOperation>();
@@ -84,7 +83,7 @@ namespace AdWordsApi.Models.AdWords
 		/// </summary>
 		public object Set(long id, ApiAdGroup item)
 		{
-			var service = (AdGroupService)((AdsUser)item.User).GetService(AdWordsService.v201609.AdGroupService);
+			var service = (AdGroupService)item.User.GetService(AdWordsService.v201609.AdGroupService);
 
 			// Create ad group with updated status.
 			var adGroup = new AdGroup()
@@ -123,7 +122,7 @@ namespace AdWordsApi.Models.AdWords
 		/// </summary>
 		public object Get(AdWordsUser user)
 		{
-			var service = (AdGroupService)((AdsUser)user).GetService(AdWordsService.v201609.AdGroupService);
+			var service = (AdGroupService)user.GetService(AdWordsService.v201609.AdGroupService);
 
 			// Create the selector.
 			var selector = new Selector()
