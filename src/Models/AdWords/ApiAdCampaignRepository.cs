@@ -210,13 +210,11 @@ namespace AdWordsApi.Models.AdWords
 					page = service.get(selector);
 					if (page?.entries != null)
 					{
-						var i = selector.paging.startIndex;
 						foreach (var campaign in page.entries)
 						{
 							item.Name = campaign.name;
 							item.Id = campaign.id;
 							item.Status = campaign.status;
-							i++;
 						}
 					}
 
