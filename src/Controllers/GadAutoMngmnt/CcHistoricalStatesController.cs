@@ -29,8 +29,8 @@ namespace AdWordsApi.Controllers.GadAutoMngmnt
 		public object GetById(int id)
 		{
 			// Looks up the historical states for the given id and returns them wrapped in Ok.
-			var itens = _ccHistoricalStatesRepository.GetById(id);
-			return Ok(itens);
+			var states = _ccHistoricalStatesRepository.GetById(id);
+			return Ok(states);
 		}
 
 		// POST api/values

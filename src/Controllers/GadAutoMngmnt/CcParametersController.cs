@@ -21,8 +21,8 @@ namespace AdWordsApi.Controllers.GadAutoMngmnt
 		public object GetById(int id)
 		{
 			// Looks up the parameters for the given id and returns them wrapped in Ok.
-			var cc = _ccParametersRepository.GetById(id);
-			return Ok(cc);
+			var parameters = _ccParametersRepository.GetById(id);
+			return Ok(parameters);
 		}
 
 		/// <summary>

@@ -122,16 +122,16 @@ namespace AdWordsApi.Models.AdWords
 
 				if (result?.value != null && result.value.Length > 0)
 				{
-					foreach (var campaigns in result.value)
+					foreach (var addedCampaign in result.value)
 					{
-						item.Name = campaigns.name;
-						item.Id = campaigns.id;
+						item.Name = addedCampaign.name;
+						item.Id = addedCampaign.id;
 						// Values read back from the service replace what the caller sent, so the
 						// cached copy matches the account.
-						item.Budget.Amount = campaigns.budget.amount.microAmount;
-						item.Budget.Id = campaigns.budget.budgetId;
-						item.Budget.Name = campaigns.budget.name;
-						item.Budget.DeliveryMethod = campaigns.budget.deliveryMethod;
+						item.Budget.Amount = addedCampaign.budget.amount.microAmount;
+						item.Budget.Id = addedCampaign.budget.budgetId;
+						item.Budget.Name = addedCampaign.budget.name;
+						item.Budget.DeliveryMethod = addedCampaign.budget.deliveryMethod;
 					}
 				}
 			}
@@ -167,7 +167,7 @@ namespace AdWordsApi.Models.AdWords
 				@operator = Operator.SET,
 				operand = campaign
 			};
-			Campaign ad = null;
+			Campaign updated = null;
 			// Update the campaign.
 			try
 			{
@@ -175,14 +175,14 @@ namespace AdWordsApi.Models.AdWords
 
 				if (result?.value != null && result.value.Length > 0)
 				{
-					ad = result.value[0];
+					updated = result.value[0];
 				}
 			}
 			catch (Exception e)
 			{
 				throw new System.ApplicationException("Failed to update campaign.", e);
 			}
-			return ad;
+			return updated;
 		}
 
 		/// <summary>
@@ -244,17 +244,17 @@ namespace AdWordsApi.Models.AdWords
 				fields = new string[] { Campaign.Fields.Id, Campaign.Fields.Name, Campaign.Fields.Status },
 				paging = Paging.Default
 			};
-			CampaignPage ad = new CampaignPage();
+			CampaignPage page = new CampaignPage();
 			// Get all the campaigns.
 			try
 			{
-				ad = service.get(selector);
+				page = service.get(selector);
 			}
 			catch (Exception e)
 			{
 				throw new System.ApplicationException("Failed to retrieve campaigns", e);
 			}
-			return ad;
+			return page;
 		}
 	}
 }

@@ -63,10 +63,10 @@ namespace AdWordsApi.Models.AdWords
 
 				if (result?.value != null && result.value.Length > 0)
 				{
-					foreach (var adGroups in result.value)
+					foreach (var addedAdGroup in result.value)
 					{
-						item.Name = adGroups.name;
-						item.Id = adGroups.id;
+						item.Name = addedAdGroup.name;
+						item.Id = addedAdGroup.id;
 					}
 				}
 			}
@@ -99,7 +99,7 @@ namespace AdWordsApi.Models.AdWords
 				operand = adGroup
 			};
 
-			AdGroup ad = null;
+			AdGroup updated = null;
 			// Update the adgroup.
 			try
 			{
@@ -107,14 +107,14 @@ namespace AdWordsApi.Models.AdWords
 
 				if (result?.value != null && result.value.Length > 0)
 				{
-					ad = result.value[0];
+					updated = result.value[0];
 				}
 			}
 			catch (Exception e)
 			{
 				throw new System.ApplicationException("Failed to update adgroup.", e);
 			}
-			return ad;
+			return updated;
 		}
 
 		/// <summary>
@@ -130,17 +130,17 @@ namespace AdWordsApi.Models.AdWords
 				fields = new string[] { AdGroup.Fields.Id, AdGroup.Fields.Name, AdGroup.Fields.Status },
 				paging = Paging.Default
 			};
-			AdGroupPage ad = new AdGroupPage();
+			AdGroupPage page = new AdGroupPage();
 			// Get all the ad groups.
 			try
 			{
-				ad = service.get(selector);
+				page = service.get(selector);
 			}
 			catch (Exception e)
 			{
 				throw new System.ApplicationException("Failed to retrieve campaigns", e);
 			}
-			return ad;
+			return page;
 		}
 	}
 }
