@@ -1,5 +1,4 @@
 // Stand-in for the AdWords API client library and service, which no registry serves here.
-using Google.Api.Ads.AdWords.v201609;
 using Google.Api.Ads.Common.Lib;
 
 namespace Google.Api.Ads.AdWords.Lib
